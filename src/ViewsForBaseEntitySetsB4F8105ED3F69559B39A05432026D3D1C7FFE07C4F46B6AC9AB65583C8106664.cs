@@ -4,6 +4,8 @@ using System.Data.Mapping;
 using System.Data.Metadata.Edm;
 using System.Linq;
 
+[assembly: System.Data.Mapping.EntityViewGenerationAttribute(typeof(Edm_EntityMappingGeneratedViews.ViewsForBaseEntitySetsB4F8105ED3F69559B39A05432026D3D1C7FFE07C4F46B6AC9AB65583C8106664))]
+
 namespace Edm_EntityMappingGeneratedViews
 {
     /// <summary>
@@ -12,6 +14,216 @@ namespace Edm_EntityMappingGeneratedViews
     public sealed partial class ViewsForBaseEntitySetsB4F8105ED3F69559B39A05432026D3D1C7FFE07C4F46B6AC9AB65583C8106664
         : EntityViewContainer
     {
+	    /// <summary>
+	    /// Sets the names of the two containers that every view uses, the number of views and
+	    /// Entity Framework's hash over all of them, taken in GetViewAt order.
+	    /// </summary>
+	    public ViewsForBaseEntitySetsB4F8105ED3F69559B39A05432026D3D1C7FFE07C4F46B6AC9AB65583C8106664()
+	    {
+	        this.EdmEntityContainerName = "MileLioEntities";
+	        this.StoreEntityContainerName = "MileLioModelStoreContainer";
+	        this.HashOverAllExtentViews = "eb1f66dfb672fa12c3b775743345399514796c99ed45134f3ab9eb3c4880e5d2";
+	        this.ViewCount = 186;
+	    }
+
+	    /// <summary>
+	    /// Returns the view at the given index. The indexes run from 0 to ViewCount - 1 over the
+	    /// GetViewNNN methods in ascending NNN; the numbers have gaps, so index and NNN differ.
+	    /// </summary>
+	    protected override KeyValuePair<string, string> GetViewAt(int index)
+	    {
+	        switch (index)
+	        {
+	            case 0: return GetView45();
+	            case 1: return GetView46();
+	            case 2: return GetView47();
+	            case 3: return GetView48();
+	            case 4: return GetView49();
+	            case 5: return GetView50();
+	            case 6: return GetView51();
+	            case 7: return GetView114();
+	            case 8: return GetView115();
+	            case 9: return GetView116();
+	            case 10: return GetView117();
+	            case 11: return GetView118();
+	            case 12: return GetView119();
+	            case 13: return GetView120();
+	            case 14: return GetView224();
+	            case 15: return GetView225();
+	            case 16: return GetView226();
+	            case 17: return GetView227();
+	            case 18: return GetView228();
+	            case 19: return GetView229();
+	            case 20: return GetView230();
+	            case 21: return GetView231();
+	            case 22: return GetView232();
+	            case 23: return GetView233();
+	            case 24: return GetView234();
+	            case 25: return GetView235();
+	            case 26: return GetView236();
+	            case 27: return GetView237();
+	            case 28: return GetView238();
+	            case 29: return GetView239();
+	            case 30: return GetView240();
+	            case 31: return GetView241();
+	            case 32: return GetView242();
+	            case 33: return GetView243();
+	            case 34: return GetView244();
+	            case 35: return GetView245();
+	            case 36: return GetView246();
+	            case 37: return GetView247();
+	            case 38: return GetView248();
+	            case 39: return GetView249();
+	            case 40: return GetView250();
+	            case 41: return GetView251();
+	            case 42: return GetView252();
+	            case 43: return GetView253();
+	            case 44: return GetView254();
+	            case 45: return GetView281();
+	            case 46: return GetView282();
+	            case 47: return GetView283();
+	            case 48: return GetView284();
+	            case 49: return GetView285();
+	            case 50: return GetView286();
+	            case 51: return GetView287();
+	            case 52: return GetView288();
+	            case 53: return GetView289();
+	            case 54: return GetView290();
+	            case 55: return GetView291();
+	            case 56: return GetView292();
+	            case 57: return GetView293();
+	            case 58: return GetView294();
+	            case 59: return GetView295();
+	            case 60: return GetView296();
+	            case 61: return GetView297();
+	            case 62: return GetView298();
+	            case 63: return GetView299();
+	            case 64: return GetView300();
+	            case 65: return GetView301();
+	            case 66: return GetView310();
+	            case 67: return GetView311();
+	            case 68: return GetView312();
+	            case 69: return GetView313();
+	            case 70: return GetView314();
+	            case 71: return GetView315();
+	            case 72: return GetView316();
+	            case 73: return GetView317();
+	            case 74: return GetView318();
+	            case 75: return GetView319();
+	            case 76: return GetView320();
+	            case 77: return GetView321();
+	            case 78: return GetView322();
+	            case 79: return GetView323();
+	            case 80: return GetView324();
+	            case 81: return GetView325();
+	            case 82: return GetView326();
+	            case 83: return GetView327();
+	            case 84: return GetView328();
+	            case 85: return GetView329();
+	            case 86: return GetView330();
+	            case 87: return GetView331();
+	            case 88: return GetView332();
+	            case 89: return GetView333();
+	            case 90: return GetView334();
+	            case 91: return GetView354();
+	            case 92: return GetView355();
+	            case 93: return GetView356();
+	            case 94: return GetView357();
+	            case 95: return GetView358();
+	            case 96: return GetView359();
+	            case 97: return GetView360();
+	            case 98: return GetView382();
+	            case 99: return GetView383();
+	            case 100: return GetView384();
+	            case 101: return GetView385();
+	            case 102: return GetView386();
+	            case 103: return GetView387();
+	            case 104: return GetView388();
+	            case 105: return GetView389();
+	            case 106: return GetView390();
+	            case 107: return GetView391();
+	            case 108: return GetView392();
+	            case 109: return GetView393();
+	            case 110: return GetView394();
+	            case 111: return GetView395();
+	            case 112: return GetView396();
+	            case 113: return GetView397();
+	            case 114: return GetView398();
+	            case 115: return GetView399();
+	            case 116: return GetView400();
+	            case 117: return GetView401();
+	            case 118: return GetView402();
+	            case 119: return GetView403();
+	            case 120: return GetView404();
+	            case 121: return GetView405();
+	            case 122: return GetView406();
+	            case 123: return GetView407();
+	            case 124: return GetView408();
+	            case 125: return GetView409();
+	            case 126: return GetView410();
+	            case 127: return GetView411();
+	            case 128: return GetView462();
+	            case 129: return GetView463();
+	            case 130: return GetView464();
+	            case 131: return GetView465();
+	            case 132: return GetView466();
+	            case 133: return GetView467();
+	            case 134: return GetView468();
+	            case 135: return GetView469();
+	            case 136: return GetView470();
+	            case 137: return GetView471();
+	            case 138: return GetView472();
+	            case 139: return GetView473();
+	            case 140: return GetView474();
+	            case 141: return GetView475();
+	            case 142: return GetView476();
+	            case 143: return GetView477();
+	            case 144: return GetView478();
+	            case 145: return GetView479();
+	            case 146: return GetView480();
+	            case 147: return GetView481();
+	            case 148: return GetView482();
+	            case 149: return GetView483();
+	            case 150: return GetView484();
+	            case 151: return GetView485();
+	            case 152: return GetView486();
+	            case 153: return GetView487();
+	            case 154: return GetView488();
+	            case 155: return GetView489();
+	            case 156: return GetView490();
+	            case 157: return GetView491();
+	            case 158: return GetView492();
+	            case 159: return GetView493();
+	            case 160: return GetView494();
+	            case 161: return GetView495();
+	            case 162: return GetView496();
+	            case 163: return GetView497();
+	            case 164: return GetView498();
+	            case 165: return GetView499();
+	            case 166: return GetView500();
+	            case 167: return GetView501();
+	            case 168: return GetView502();
+	            case 169: return GetView503();
+	            case 170: return GetView504();
+	            case 171: return GetView505();
+	            case 172: return GetView517();
+	            case 173: return GetView518();
+	            case 174: return GetView519();
+	            case 175: return GetView520();
+	            case 176: return GetView521();
+	            case 177: return GetView522();
+	            case 178: return GetView523();
+	            case 179: return GetView524();
+	            case 180: return GetView531();
+	            case 181: return GetView532();
+	            case 182: return GetView533();
+	            case 183: return GetView534();
+	            case 184: return GetView535();
+	            case 185: return GetView536();
+	            default: throw new System.IndexOutOfRangeException();
+	        }
+	    }
+
 	    /// <summary>
 	    /// Returns the query view for the Producto store table as a pair of the store entity set
 	    /// name and its Entity SQL text. The key must match the name of a store entity set in the

@@ -1,0 +1,7 @@
+namespace MileLio.Entities
+{
+    ///Linea de factura del modelo MileLio (MileLioModel.FacturaLinea)
+    public class FacturaLinea
+    {
+    }
+}

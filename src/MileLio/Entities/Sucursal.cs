@@ -1,0 +1,7 @@
+namespace MileLio.Entities
+{
+    ///Sucursal del modelo MileLio (MileLioModel.Sucursal)
+    public class Sucursal
+    {
+    }
+}
