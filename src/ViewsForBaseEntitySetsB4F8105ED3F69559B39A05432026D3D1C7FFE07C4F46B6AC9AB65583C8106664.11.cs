@@ -202,8 +202,8 @@ namespace Edm_EntityMappingGeneratedViews
 					"1 AS [CasoUsoGrid_View.Dato1], \r\n            T.Dato2 AS [CasoUsoGrid_View.Dato2], \r\n" +
 					"            T.Dato3 AS [CasoUsoGrid_View.Dato3], \r\n            T.Dato4 AS [CasoUsoGr" +
 					"id_View.Dato4], \r\n            T.Dato5 AS [CasoUsoGrid_View.Dato5], \r\n            T.Da" +
-					"to6 AS [CasoUsoGrid_View.Dato6], \r\n            True AS _from0\r\n        FROM IP" +
-					"ointEntities.CasoUsoGridViewSet AS T\r\n    ) AS T1");
+					"to6 AS [CasoUsoGrid_View.Dato6], \r\n            True AS _from0\r\n        FROM Mi" +
+					"leLioEntities.CasoUsoGridViewSet AS T\r\n    ) AS T1");
 		}
 
 		/// <summary>

@@ -60,8 +60,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "idelizacion_Dato4, \r\n            T.Dato5 AS MovimientoFidelizacion_Dato5, \r\n    " +
                     "        T.Dato6 AS MovimientoFidelizacion_Dato6, \r\n            T.ID_DOCUMENTO AS" +
                     " MovimientoFidelizacion_IDDocumento, \r\n            T.Tipo_Movimiento AS Movimien" +
-                    "toFidelizacion_tTipoMovimiento, \r\n            True AS _from0\r\n        FROM IPoin" +
-                    "tModelStoreContainer.MOVIMIENTO_FIDELIZACION AS T\r\n    ) AS T1");
+                    "toFidelizacion_tTipoMovimiento, \r\n            True AS _from0\r\n        FROM MileL" +
+                    "ioModelStoreContainer.MOVIMIENTO_FIDELIZACION AS T\r\n    ) AS T1");
             // The key must equal the set name the constructed rows belong to. The query text alone
             // does not tie it to MovimientoFidelizacionSet.
             return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.MovimientoFidelizacionSet", c.ToString());
@@ -117,8 +117,8 @@ namespace Edm_EntityMappingGeneratedViews
                     " AS CanalVenta_RowVersion, \r\n            T.Dato1 AS CanalVenta_Dato1, \r\n            " +
                     "T.Dato2 AS CanalVenta_Dato2, \r\n            T.Dato3 AS CanalVenta_Dato3, \r\n       " +
                     "     T.Dato4 AS CanalVenta_Dato4, \r\n            T.Dato5 AS CanalVenta_Dato5, \r\n    " +
-                    "        T.Dato6 AS CanalVenta_Dato6, \r\n            True AS _from0\r\n        FROM IP" +
-                    "ointModelStoreContainer.CANAL_VENTA AS T\r\n    ) AS T1");
+                    "        T.Dato6 AS CanalVenta_Dato6, \r\n            True AS _from0\r\n        FROM Mi" +
+                    "leLioModelStoreContainer.CANAL_VENTA AS T\r\n    ) AS T1");
         }
         
         /// <summary>
@@ -275,8 +275,8 @@ namespace Edm_EntityMappingGeneratedViews
                     ".Usuario.IDUsuario]), [MileLioModel.Usuario]) AS [Encuesta_Usr_Dest.Usuario]\r\n      " +
                     "      FROM (\r\n                SELECT \r\n                    T.ID_Encuesta AS [Encues" +
                     "ta_Usr_Dest.Encuesta.IDEncuesta], \r\n                    T.ID_Usuario AS [Encuesta_Usr_" +
-                    "Dest.Usuario.IDUsuario], \r\n                    True AS _from0\r\n                FROM IP" +
-                    "ointModelStoreContainer.Encuesta_Usr_Dest AS T\r\n            ) AS T1\r\n        ) AS T2" +
+                    "Dest.Usuario.IDUsuario], \r\n                    True AS _from0\r\n                FROM Mi" +
+                    "leLioModelStoreContainer.Encuesta_Usr_Dest AS T\r\n            ) AS T1\r\n        ) AS T2" +
                     "\r\n    ) AS T3");
         }
         
@@ -327,8 +327,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "Factura_Linea_UF.Factura_Linea], \r\n            T2.[Factura_Linea_UF.Unidad_Fisica]" +
                     "\r\n        FROM (\r\n            SELECT -- Constructing Unidad_Fisica\r\n                T" +
                     "1.[Factura_Linea_UF.Factura_Linea.IDFacturaLinea], \r\n                CreateRef(MileLioEn" +
-                    "tities.UnidadFisicaSet, row(T1.[Factura_Linea_UF.Unidad_Fisica.IDUnidadFisica]), [IPo" +
-                    "intModel.UnidadFisica]) AS [Factura_Linea_UF.Unidad_Fisica]\r\n            FROM (\r\n    " +
+                    "tities.UnidadFisicaSet, row(T1.[Factura_Linea_UF.Unidad_Fisica.IDUnidadFisica]), [Mil" +
+                    "eLioModel.UnidadFisica]) AS [Factura_Linea_UF.Unidad_Fisica]\r\n            FROM (\r\n    " +
                     "            SELECT \r\n                    T.ID_Factura_Linea AS [Factura_Linea_UF.Factu" +
                     "ra_Linea.IDFacturaLinea], \r\n                    T.ID_Unidad_Fisica AS [Factura_Linea_UF" +
                     ".Unidad_Fisica.IDUnidadFisica], \r\n                    True AS _from0\r\n                FRO" +

@@ -42,8 +42,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("o]).IDPedido AS [Remito.ID_Pedido], \r\n");
             builder.Append("            TREAT(T AS [MileLioModel.Remito");
             builder.Append("]).IDDepositoOrigen AS [Remito.ID_Deposito_Origen], \r\n");
-            builder.Append("            TREAT(T AS [IP");
-            builder.Append("ointModel.Remito]).IDDepositoDestino AS [Remito.ID_Deposito_Destino], \r\n");
+            builder.Append("            TREAT(T AS [Mi");
+            builder.Append("leLioModel.Remito]).IDDepositoDestino AS [Remito.ID_Deposito_Destino], \r\n");
             builder.Append("           ");
             builder.Append(" TREAT(T AS [MileLioModel.Remito]).IDCliente AS [Remito.ID_Cliente], \r\n");
             builder.Append("            T");
@@ -77,8 +77,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append(".FechaEnviar AS [Remito.Fecha_Enviar], \r\n");
             builder.Append("            TREAT(T AS [MileLioModel.Rem");
             builder.Append("ito]).FechaConfirmado AS [Remito.Fecha_Confirmado], \r\n");
-            builder.Append("            TREAT(T AS [IP");
-            builder.Append("ointModel.Remito]).MailNotificaciones AS [Remito.Mail_Notificaciones], \r\n");
+            builder.Append("            TREAT(T AS [Mi");
+            builder.Append("leLioModel.Remito]).MailNotificaciones AS [Remito.Mail_Notificaciones], \r\n");
             builder.Append("       ");
             builder.Append("     TREAT(T AS [MileLioModel.Remito]).FechaEstimadaArribo AS [Remito.Fecha_Estim");
             builder.Append("ada_Arribo], \r\n");
@@ -162,8 +162,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("l_Dto], \r\n");
             builder.Append("            TREAT(T AS [MileLioModel.FacturaCompra]).IDSucursalImputaci");
             builder.Append("on AS [C_Factura_Compra.ID_Sucursal_Imputacion], \r\n");
-            builder.Append("            TREAT(T AS [IPoin");
-            builder.Append("tModel.FacturaCompra]).IDProveedor AS [C_Factura_Compra.ID_Proveedor], \r\n");
+            builder.Append("            TREAT(T AS [MileL");
+            builder.Append("ioModel.FacturaCompra]).IDProveedor AS [C_Factura_Compra.ID_Proveedor], \r\n");
             builder.Append("       ");
             builder.Append("     TREAT(T AS [MileLioModel.FacturaCompra]).IDCliente AS [C_Factura_Compra.ID_C");
             builder.Append("liente], \r\n");
