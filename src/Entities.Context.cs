@@ -53,8 +53,8 @@ namespace Edm_EntityMappingGeneratedViews
         }
 
         /// <summary>
-        /// The views are built by methods numbered in sequence, and the container presumably
-        /// selects each view by that index. Renumbering or removing a method would break that
+        /// The views are built by methods numbered in sequence, and GetViewAt selects each view
+        /// by its place in that sequence. Renumbering or removing a method would break that
         /// lookup.
         /// </summary>
         private System.Collections.Generic.KeyValuePair<string, string> GetView403()

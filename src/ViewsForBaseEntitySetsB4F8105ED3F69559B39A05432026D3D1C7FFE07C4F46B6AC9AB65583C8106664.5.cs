@@ -7,9 +7,9 @@ namespace Edm_EntityMappingGeneratedViews
     {
         /// <summary>
         /// Each GetView method returns one pair: the qualified entity set name, then the Entity SQL
-        /// text that builds that set's entities from a store table. The numeric suffix is the slot
-        /// this view fills in the container's lookup, so suffixes must stay unique and contiguous
-        /// with the rest of the class.
+        /// text that builds that set's entities from a store table. GetViewAt calls the methods in
+        /// ascending order of their numeric suffix, so a suffix must stay unique and a renamed
+        /// method must be renamed there too.
         /// </summary>
         private System.Collections.Generic.KeyValuePair<string, string> GetView310()
         {
