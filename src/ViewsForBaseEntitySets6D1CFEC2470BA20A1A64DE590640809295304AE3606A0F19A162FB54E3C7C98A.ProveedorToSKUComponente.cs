@@ -11,48 +11,48 @@ namespace Edm_EntityMappingGeneratedViews
         {
             // The capacity is only a starting size for the buffer. If the appended text is longer,
             // the builder grows on its own, so editing the query needs no change here.
-            System.Text.StringBuilder cqt = new System.Text.StringBuilder(2081);
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2081);
             // The arguments to the [MileLioModel.Proveedor] constructor are matched by position,
             // not by name. They must stay in the same order as the entity type's properties, so a
             // reordered or inserted column shifts every value after it onto the wrong property.
-            cqt.Append("\r\n    SELECT VALUE -- Constructing ProveedorSet\r\n        [MileLioModel.Proveedor]");
-            cqt.Append("(T1.Proveedor_IDProveedor, T1.Proveedor_Nombre, T1.Proveedor_Codigo, T1.Proveedo");
-            cqt.Append("r_NumRegImpositivo, T1.Proveedor_IDDatosEmpresa, T1.Proveedor_UsrCreacion, T1.Pr");
-            cqt.Append("oveedor_FechaCreacion, T1.Proveedor_UsrModificacion, T1.Proveedor_FechaModificac");
-            cqt.Append("ion, T1.Proveedor_Dato1, T1.Proveedor_Dato2, T1.Proveedor_Dato3, T1.Proveedor_Da");
-            cqt.Append("to4, T1.Proveedor_Dato5, T1.Proveedor_Dato6, T1.Proveedor_RowVersion, T1.Proveed");
-            cqt.Append("or_Borrado, T1.Proveedor_Email, T1.Proveedor_Notas, T1.Proveedor_RazonSocial, T1");
-            cqt.Append(".Proveedor_Telefono1, T1.Proveedor_Telefono2, T1.Proveedor_Fax, T1.Proveedor_Nro");
+            builder.Append("\r\n    SELECT VALUE -- Constructing ProveedorSet\r\n        [MileLioModel.Proveedor]");
+            builder.Append("(T1.Proveedor_IDProveedor, T1.Proveedor_Nombre, T1.Proveedor_Codigo, T1.Proveedo");
+            builder.Append("r_NumRegImpositivo, T1.Proveedor_IDDatosEmpresa, T1.Proveedor_UsrCreacion, T1.Pr");
+            builder.Append("oveedor_FechaCreacion, T1.Proveedor_UsrModificacion, T1.Proveedor_FechaModificac");
+            builder.Append("ion, T1.Proveedor_Dato1, T1.Proveedor_Dato2, T1.Proveedor_Dato3, T1.Proveedor_Da");
+            builder.Append("to4, T1.Proveedor_Dato5, T1.Proveedor_Dato6, T1.Proveedor_RowVersion, T1.Proveed");
+            builder.Append("or_Borrado, T1.Proveedor_Email, T1.Proveedor_Notas, T1.Proveedor_RazonSocial, T1");
+            builder.Append(".Proveedor_Telefono1, T1.Proveedor_Telefono2, T1.Proveedor_Fax, T1.Proveedor_Nro");
             // Each T1 column named in the constructor needs a matching alias in the inner SELECT
             // below. Renaming an alias on one side only leaves the outer projection pointing at a
             // column that does not exist.
-            cqt.Append("Contabilidad, T1.Proveedor_EsProveedorPlaza)\r\n    FROM (\r\n        SELECT \r\n     ");
-            cqt.Append("       T.ID_Proveedor AS Proveedor_IDProveedor, \r\n            T.Nombre AS Provee");
-            cqt.Append("dor_Nombre, \r\n            T.Codigo AS Proveedor_Codigo, \r\n            T.Num_Reg_");
-            cqt.Append("Impositivo AS Proveedor_NumRegImpositivo, \r\n            T.ID_Datos_Empresa AS Pr");
-            cqt.Append("oveedor_IDDatosEmpresa, \r\n            T.Usr_Creacion AS Proveedor_UsrCreacion, \r");
-            cqt.Append("\n            T.Fecha_Creacion AS Proveedor_FechaCreacion, \r\n            T.Usr_Mo");
-            cqt.Append("dificacion AS Proveedor_UsrModificacion, \r\n            T.Fecha_Modificacion AS P");
-            cqt.Append("roveedor_FechaModificacion, \r\n            T.Dato1 AS Proveedor_Dato1, \r\n        ");
-            cqt.Append("    T.Dato2 AS Proveedor_Dato2, \r\n            T.Dato3 AS Proveedor_Dato3, \r\n    ");
-            cqt.Append("        T.Dato4 AS Proveedor_Dato4, \r\n            T.Dato5 AS Proveedor_Dato5, \r\n");
-            cqt.Append("            T.Dato6 AS Proveedor_Dato6, \r\n            T.Row_Version AS Proveedor");
-            cqt.Append("_RowVersion, \r\n            T.Borrado AS Proveedor_Borrado, \r\n            T.Email");
-            cqt.Append(" AS Proveedor_Email, \r\n            T.Notas AS Proveedor_Notas, \r\n            T.R");
-            cqt.Append("azon_Social AS Proveedor_RazonSocial, \r\n            T.Telefono1 AS Proveedor_Tel");
-            cqt.Append("efono1, \r\n            T.Telefono2 AS Proveedor_Telefono2, \r\n            T.Fax AS");
-            cqt.Append(" Proveedor_Fax, \r\n            T.Nro_Contabilidad AS Proveedor_NroContabilidad, \r");
-            cqt.Append("\n            T.Es_Proveedor_Plaza AS Proveedor_EsProveedorPlaza, \r\n            T");
+            builder.Append("Contabilidad, T1.Proveedor_EsProveedorPlaza)\r\n    FROM (\r\n        SELECT \r\n     ");
+            builder.Append("       T.ID_Proveedor AS Proveedor_IDProveedor, \r\n            T.Nombre AS Provee");
+            builder.Append("dor_Nombre, \r\n            T.Codigo AS Proveedor_Codigo, \r\n            T.Num_Reg_");
+            builder.Append("Impositivo AS Proveedor_NumRegImpositivo, \r\n            T.ID_Datos_Empresa AS Pr");
+            builder.Append("oveedor_IDDatosEmpresa, \r\n            T.Usr_Creacion AS Proveedor_UsrCreacion, \r");
+            builder.Append("\n            T.Fecha_Creacion AS Proveedor_FechaCreacion, \r\n            T.Usr_Mo");
+            builder.Append("dificacion AS Proveedor_UsrModificacion, \r\n            T.Fecha_Modificacion AS P");
+            builder.Append("roveedor_FechaModificacion, \r\n            T.Dato1 AS Proveedor_Dato1, \r\n        ");
+            builder.Append("    T.Dato2 AS Proveedor_Dato2, \r\n            T.Dato3 AS Proveedor_Dato3, \r\n    ");
+            builder.Append("        T.Dato4 AS Proveedor_Dato4, \r\n            T.Dato5 AS Proveedor_Dato5, \r\n");
+            builder.Append("            T.Dato6 AS Proveedor_Dato6, \r\n            T.Row_Version AS Proveedor");
+            builder.Append("_RowVersion, \r\n            T.Borrado AS Proveedor_Borrado, \r\n            T.Email");
+            builder.Append(" AS Proveedor_Email, \r\n            T.Notas AS Proveedor_Notas, \r\n            T.R");
+            builder.Append("azon_Social AS Proveedor_RazonSocial, \r\n            T.Telefono1 AS Proveedor_Tel");
+            builder.Append("efono1, \r\n            T.Telefono2 AS Proveedor_Telefono2, \r\n            T.Fax AS");
+            builder.Append(" Proveedor_Fax, \r\n            T.Nro_Contabilidad AS Proveedor_NroContabilidad, \r");
+            builder.Append("\n            T.Es_Proveedor_Plaza AS Proveedor_EsProveedorPlaza, \r\n            T");
             // The constant _from0 column is never read by the outer projection. It is part of the
             // generated view shape, so it stays even though no entity property uses it.
-            cqt.Append("rue AS _from0\r\n        FROM MileLioModelStoreContainer.Proveedor AS T\r\n    ) AS T");
+            builder.Append("rue AS _from0\r\n        FROM MileLioModelStoreContainer.Proveedor AS T\r\n    ) AS T");
             // The pieces are cut at fixed widths, not at token boundaries, so words and
             // identifiers span Append calls. Edit the joined text, not a single piece, or an
             // identifier can end up split or merged.
-            cqt.Append("1");
+            builder.Append("1");
             // This key has to match the entity set name declared in the MileLioEntities container
             // exactly, case included.
-            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.ProveedorSet", cqt.ToString());
+            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.ProveedorSet", builder.ToString());
         }
         
         /// <summary>
@@ -61,42 +61,42 @@ namespace Edm_EntityMappingGeneratedViews
         /// </summary>
         private System.Collections.Generic.KeyValuePair<string, string> GetView366()
         {
-            System.Text.StringBuilder cqt = new System.Text.StringBuilder(2255);
-            cqt.Append("\r\n    SELECT VALUE -- Constructing ReimpresionDocumentoSet\r\n        [MileLioModel");
-            cqt.Append(".ReimpresionDocumento](T1.ReimpresionDocumento_IDReimpresionDocumento, T1.Reimpr");
-            cqt.Append("esionDocumento_FechaHora, T1.ReimpresionDocumento_SeriePreImpOriginal, T1.Reimpr");
-            cqt.Append("esionDocumento_NumeroPreImpOriginal, T1.ReimpresionDocumento_IDMotivo, T1.Reimpr");
-            cqt.Append("esionDocumento_IDDocumento, T1.ReimpresionDocumento_UsrCreacion, T1.ReimpresionD");
-            cqt.Append("ocumento_FechaCreacion, T1.ReimpresionDocumento_UsrModificacion, T1.ReimpresionD");
-            cqt.Append("ocumento_FechaModificacion, T1.ReimpresionDocumento_Dato1, T1.ReimpresionDocumen");
-            cqt.Append("to_Dato2, T1.ReimpresionDocumento_Dato3, T1.ReimpresionDocumento_Dato4, T1.Reimp");
-            cqt.Append("resionDocumento_Dato5, T1.ReimpresionDocumento_Dato6, T1.ReimpresionDocumento_Ro");
-            cqt.Append("wVersion, T1.ReimpresionDocumento_Comentario, T1.ReimpresionDocumento_Via, T1.Re");
-            cqt.Append("impresionDocumento_IDPos)\r\n    FROM (\r\n        SELECT \r\n            T.ID_Reimpre");
-            cqt.Append("sion_Documento AS ReimpresionDocumento_IDReimpresionDocumento, \r\n            T.F");
-            cqt.Append("echa_Hora AS ReimpresionDocumento_FechaHora, \r\n            T.Serie_Pre_Imp_Origi");
-            cqt.Append("nal AS ReimpresionDocumento_SeriePreImpOriginal, \r\n            T.Numero_Pre_Imp_");
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2255);
+            builder.Append("\r\n    SELECT VALUE -- Constructing ReimpresionDocumentoSet\r\n        [MileLioModel");
+            builder.Append(".ReimpresionDocumento](T1.ReimpresionDocumento_IDReimpresionDocumento, T1.Reimpr");
+            builder.Append("esionDocumento_FechaHora, T1.ReimpresionDocumento_SeriePreImpOriginal, T1.Reimpr");
+            builder.Append("esionDocumento_NumeroPreImpOriginal, T1.ReimpresionDocumento_IDMotivo, T1.Reimpr");
+            builder.Append("esionDocumento_IDDocumento, T1.ReimpresionDocumento_UsrCreacion, T1.ReimpresionD");
+            builder.Append("ocumento_FechaCreacion, T1.ReimpresionDocumento_UsrModificacion, T1.ReimpresionD");
+            builder.Append("ocumento_FechaModificacion, T1.ReimpresionDocumento_Dato1, T1.ReimpresionDocumen");
+            builder.Append("to_Dato2, T1.ReimpresionDocumento_Dato3, T1.ReimpresionDocumento_Dato4, T1.Reimp");
+            builder.Append("resionDocumento_Dato5, T1.ReimpresionDocumento_Dato6, T1.ReimpresionDocumento_Ro");
+            builder.Append("wVersion, T1.ReimpresionDocumento_Comentario, T1.ReimpresionDocumento_Via, T1.Re");
+            builder.Append("impresionDocumento_IDPos)\r\n    FROM (\r\n        SELECT \r\n            T.ID_Reimpre");
+            builder.Append("sion_Documento AS ReimpresionDocumento_IDReimpresionDocumento, \r\n            T.F");
+            builder.Append("echa_Hora AS ReimpresionDocumento_FechaHora, \r\n            T.Serie_Pre_Imp_Origi");
+            builder.Append("nal AS ReimpresionDocumento_SeriePreImpOriginal, \r\n            T.Numero_Pre_Imp_");
             // Here the entity property IDMotivo is filled from the store column
             // ID_Motivo_Reimp_Doc, so the two names differ. Renaming either side means editing
             // this alias, not just matching the names.
-            cqt.Append("Original AS ReimpresionDocumento_NumeroPreImpOriginal, \r\n            T.ID_Motivo");
-            cqt.Append("_Reimp_Doc AS ReimpresionDocumento_IDMotivo, \r\n            T.ID_Documento AS Rei");
-            cqt.Append("mpresionDocumento_IDDocumento, \r\n            T.Usr_Creacion AS ReimpresionDocume");
-            cqt.Append("nto_UsrCreacion, \r\n            T.Fecha_Creacion AS ReimpresionDocumento_FechaCre");
-            cqt.Append("acion, \r\n            T.Usr_Modificacion AS ReimpresionDocumento_UsrModificacion,");
-            cqt.Append(" \r\n            T.Fecha_Modificacion AS ReimpresionDocumento_FechaModificacion, \r");
-            cqt.Append("\n            T.Dato1 AS ReimpresionDocumento_Dato1, \r\n            T.Dato2 AS Rei");
-            cqt.Append("mpresionDocumento_Dato2, \r\n            T.Dato3 AS ReimpresionDocumento_Dato3, \r\n");
-            cqt.Append("            T.Dato4 AS ReimpresionDocumento_Dato4, \r\n            T.Dato5 AS Reim");
-            cqt.Append("presionDocumento_Dato5, \r\n            T.Dato6 AS ReimpresionDocumento_Dato6, \r\n ");
+            builder.Append("Original AS ReimpresionDocumento_NumeroPreImpOriginal, \r\n            T.ID_Motivo");
+            builder.Append("_Reimp_Doc AS ReimpresionDocumento_IDMotivo, \r\n            T.ID_Documento AS Rei");
+            builder.Append("mpresionDocumento_IDDocumento, \r\n            T.Usr_Creacion AS ReimpresionDocume");
+            builder.Append("nto_UsrCreacion, \r\n            T.Fecha_Creacion AS ReimpresionDocumento_FechaCre");
+            builder.Append("acion, \r\n            T.Usr_Modificacion AS ReimpresionDocumento_UsrModificacion,");
+            builder.Append(" \r\n            T.Fecha_Modificacion AS ReimpresionDocumento_FechaModificacion, \r");
+            builder.Append("\n            T.Dato1 AS ReimpresionDocumento_Dato1, \r\n            T.Dato2 AS Rei");
+            builder.Append("mpresionDocumento_Dato2, \r\n            T.Dato3 AS ReimpresionDocumento_Dato3, \r\n");
+            builder.Append("            T.Dato4 AS ReimpresionDocumento_Dato4, \r\n            T.Dato5 AS Reim");
+            builder.Append("presionDocumento_Dato5, \r\n            T.Dato6 AS ReimpresionDocumento_Dato6, \r\n ");
             // The store column is spelled comentario in lower case. It is kept exactly as the
             // store schema names it.
-            cqt.Append("           T.Row_Version AS ReimpresionDocumento_RowVersion, \r\n            T.com");
-            cqt.Append("entario AS ReimpresionDocumento_Comentario, \r\n            T.Via AS ReimpresionDo");
-            cqt.Append("cumento_Via, \r\n            T.ID_POS AS ReimpresionDocumento_IDPos, \r\n           ");
-            cqt.Append(" True AS _from0\r\n        FROM MileLioModelStoreContainer.Reimpresion_Documento AS");
-            cqt.Append(" T\r\n    ) AS T1");
-            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.ReimpresionDocumentoSet", cqt.ToString());
+            builder.Append("           T.Row_Version AS ReimpresionDocumento_RowVersion, \r\n            T.com");
+            builder.Append("entario AS ReimpresionDocumento_Comentario, \r\n            T.Via AS ReimpresionDo");
+            builder.Append("cumento_Via, \r\n            T.ID_POS AS ReimpresionDocumento_IDPos, \r\n           ");
+            builder.Append(" True AS _from0\r\n        FROM MileLioModelStoreContainer.Reimpresion_Documento AS");
+            builder.Append(" T\r\n    ) AS T1");
+            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.ReimpresionDocumentoSet", builder.ToString());
         }
         
         /// <summary>
@@ -106,48 +106,48 @@ namespace Edm_EntityMappingGeneratedViews
         /// </summary>
         private System.Collections.Generic.KeyValuePair<string, string> GetView367()
         {
-            System.Text.StringBuilder cqt = new System.Text.StringBuilder(2701);
-            cqt.Append("\r\n    SELECT VALUE -- Constructing RemitoLineaSet\r\n        [MileLioModel.RemitoLi");
-            cqt.Append("nea](T1.RemitoLinea_IDRemitoLinea, T1.RemitoLinea_IDRemito, T1.RemitoLinea_IDSKU");
-            cqt.Append("Empresa, T1.RemitoLinea_CantidadEnviar, T1.RemitoLinea_CantidadRecibida, T1.Remi");
-            cqt.Append("toLinea_CantidadNoEncontrada, T1.RemitoLinea_IDUsuarioConfirmacion, T1.RemitoLin");
-            cqt.Append("ea_IDPedidoSKUAbastece, T1.RemitoLinea_UsrCreacion, T1.RemitoLinea_FechaCreacion");
-            cqt.Append(", T1.RemitoLinea_UsrModificacion, T1.RemitoLinea_FechaModificacion, T1.RemitoLin");
-            cqt.Append("ea_Dato1, T1.RemitoLinea_Dato2, T1.RemitoLinea_Dato3, T1.RemitoLinea_Dato4, T1.R");
-            cqt.Append("emitoLinea_Dato5, T1.RemitoLinea_Dato6, T1.RemitoLinea_RowVersion, T1.RemitoLine");
-            cqt.Append("a_EsSaldo, T1.RemitoLinea_CostoSKU, T1.RemitoLinea_PrecioUnitario, T1.RemitoLine");
-            cqt.Append("a_Impuestos, T1.RemitoLinea_Comentario, T1.RemitoLinea_PrecioManual, T1.RemitoLi");
-            cqt.Append("nea_PrecioUnitarioLista, T1.RemitoLinea_TextoLote, T1.RemitoLinea_Descuento1, T1");
-            cqt.Append(".RemitoLinea_Descuento2)\r\n    FROM (\r\n        SELECT \r\n            T.ID_REMITO_L");
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2701);
+            builder.Append("\r\n    SELECT VALUE -- Constructing RemitoLineaSet\r\n        [MileLioModel.RemitoLi");
+            builder.Append("nea](T1.RemitoLinea_IDRemitoLinea, T1.RemitoLinea_IDRemito, T1.RemitoLinea_IDSKU");
+            builder.Append("Empresa, T1.RemitoLinea_CantidadEnviar, T1.RemitoLinea_CantidadRecibida, T1.Remi");
+            builder.Append("toLinea_CantidadNoEncontrada, T1.RemitoLinea_IDUsuarioConfirmacion, T1.RemitoLin");
+            builder.Append("ea_IDPedidoSKUAbastece, T1.RemitoLinea_UsrCreacion, T1.RemitoLinea_FechaCreacion");
+            builder.Append(", T1.RemitoLinea_UsrModificacion, T1.RemitoLinea_FechaModificacion, T1.RemitoLin");
+            builder.Append("ea_Dato1, T1.RemitoLinea_Dato2, T1.RemitoLinea_Dato3, T1.RemitoLinea_Dato4, T1.R");
+            builder.Append("emitoLinea_Dato5, T1.RemitoLinea_Dato6, T1.RemitoLinea_RowVersion, T1.RemitoLine");
+            builder.Append("a_EsSaldo, T1.RemitoLinea_CostoSKU, T1.RemitoLinea_PrecioUnitario, T1.RemitoLine");
+            builder.Append("a_Impuestos, T1.RemitoLinea_Comentario, T1.RemitoLinea_PrecioManual, T1.RemitoLi");
+            builder.Append("nea_PrecioUnitarioLista, T1.RemitoLinea_TextoLote, T1.RemitoLinea_Descuento1, T1");
+            builder.Append(".RemitoLinea_Descuento2)\r\n    FROM (\r\n        SELECT \r\n            T.ID_REMITO_L");
             // RemitoLinea_IDRemito is read from the store column ID_Documento, not from a column
             // named after Remito. The link from a line to its header goes through that document
             // id.
-            cqt.Append("INEA AS RemitoLinea_IDRemitoLinea, \r\n            T.ID_Documento AS RemitoLinea_I");
-            cqt.Append("DRemito, \r\n            T.ID_SKU_Empresa AS RemitoLinea_IDSKUEmpresa, \r\n         ");
+            builder.Append("INEA AS RemitoLinea_IDRemitoLinea, \r\n            T.ID_Documento AS RemitoLinea_I");
+            builder.Append("DRemito, \r\n            T.ID_SKU_Empresa AS RemitoLinea_IDSKUEmpresa, \r\n         ");
             // The three quantities (Cantidad_Enviar, Cantidad_Recibida, Cantidad_No_Encontrada)
             // are separate columns. The view does not derive one from the others, so any relation
             // between them has to be kept by whatever writes the rows.
-            cqt.Append("   T.Cantidad_Enviar AS RemitoLinea_CantidadEnviar, \r\n            T.Cantidad_Rec");
-            cqt.Append("ibida AS RemitoLinea_CantidadRecibida, \r\n            T.Cantidad_No_Encontrada AS");
-            cqt.Append(" RemitoLinea_CantidadNoEncontrada, \r\n            T.ID_usuario_confirmacion AS Re");
-            cqt.Append("mitoLinea_IDUsuarioConfirmacion, \r\n            T.ID_Pedido_SKU_Abastece AS Remit");
-            cqt.Append("oLinea_IDPedidoSKUAbastece, \r\n            T.Usr_Creacion AS RemitoLinea_UsrCreac");
-            cqt.Append("ion, \r\n            T.Fecha_Creacion AS RemitoLinea_FechaCreacion, \r\n            ");
-            cqt.Append("T.Usr_Modificacion AS RemitoLinea_UsrModificacion, \r\n            T.Fecha_Modific");
-            cqt.Append("acion AS RemitoLinea_FechaModificacion, \r\n            T.Dato1 AS RemitoLinea_Dat");
-            cqt.Append("o1, \r\n            T.Dato2 AS RemitoLinea_Dato2, \r\n            T.Dato3 AS RemitoL");
-            cqt.Append("inea_Dato3, \r\n            T.Dato4 AS RemitoLinea_Dato4, \r\n            T.Dato5 AS");
-            cqt.Append(" RemitoLinea_Dato5, \r\n            T.Dato6 AS RemitoLinea_Dato6, \r\n            T.");
-            cqt.Append("Row_Version AS RemitoLinea_RowVersion, \r\n            T.Es_Saldo AS RemitoLinea_E");
-            cqt.Append("sSaldo, \r\n            T.Costo_SKU AS RemitoLinea_CostoSKU, \r\n            T.Preci");
-            cqt.Append("o_Unitario AS RemitoLinea_PrecioUnitario, \r\n            T.Impuestos AS RemitoLin");
-            cqt.Append("ea_Impuestos, \r\n            T.Comentario AS RemitoLinea_Comentario, \r\n          ");
-            cqt.Append("  T.Precio_Manual AS RemitoLinea_PrecioManual, \r\n            T.Precio_Unitario_L");
-            cqt.Append("ista AS RemitoLinea_PrecioUnitarioLista, \r\n            T.Texto_Lote AS RemitoLin");
-            cqt.Append("ea_TextoLote, \r\n            T.Descuento1 AS RemitoLinea_Descuento1, \r\n          ");
-            cqt.Append("  T.Descuento2 AS RemitoLinea_Descuento2, \r\n            True AS _from0\r\n        ");
-            cqt.Append("FROM MileLioModelStoreContainer.Remito_Linea AS T\r\n    ) AS T1");
-            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.RemitoLineaSet", cqt.ToString());
+            builder.Append("   T.Cantidad_Enviar AS RemitoLinea_CantidadEnviar, \r\n            T.Cantidad_Rec");
+            builder.Append("ibida AS RemitoLinea_CantidadRecibida, \r\n            T.Cantidad_No_Encontrada AS");
+            builder.Append(" RemitoLinea_CantidadNoEncontrada, \r\n            T.ID_usuario_confirmacion AS Re");
+            builder.Append("mitoLinea_IDUsuarioConfirmacion, \r\n            T.ID_Pedido_SKU_Abastece AS Remit");
+            builder.Append("oLinea_IDPedidoSKUAbastece, \r\n            T.Usr_Creacion AS RemitoLinea_UsrCreac");
+            builder.Append("ion, \r\n            T.Fecha_Creacion AS RemitoLinea_FechaCreacion, \r\n            ");
+            builder.Append("T.Usr_Modificacion AS RemitoLinea_UsrModificacion, \r\n            T.Fecha_Modific");
+            builder.Append("acion AS RemitoLinea_FechaModificacion, \r\n            T.Dato1 AS RemitoLinea_Dat");
+            builder.Append("o1, \r\n            T.Dato2 AS RemitoLinea_Dato2, \r\n            T.Dato3 AS RemitoL");
+            builder.Append("inea_Dato3, \r\n            T.Dato4 AS RemitoLinea_Dato4, \r\n            T.Dato5 AS");
+            builder.Append(" RemitoLinea_Dato5, \r\n            T.Dato6 AS RemitoLinea_Dato6, \r\n            T.");
+            builder.Append("Row_Version AS RemitoLinea_RowVersion, \r\n            T.Es_Saldo AS RemitoLinea_E");
+            builder.Append("sSaldo, \r\n            T.Costo_SKU AS RemitoLinea_CostoSKU, \r\n            T.Preci");
+            builder.Append("o_Unitario AS RemitoLinea_PrecioUnitario, \r\n            T.Impuestos AS RemitoLin");
+            builder.Append("ea_Impuestos, \r\n            T.Comentario AS RemitoLinea_Comentario, \r\n          ");
+            builder.Append("  T.Precio_Manual AS RemitoLinea_PrecioManual, \r\n            T.Precio_Unitario_L");
+            builder.Append("ista AS RemitoLinea_PrecioUnitarioLista, \r\n            T.Texto_Lote AS RemitoLin");
+            builder.Append("ea_TextoLote, \r\n            T.Descuento1 AS RemitoLinea_Descuento1, \r\n          ");
+            builder.Append("  T.Descuento2 AS RemitoLinea_Descuento2, \r\n            True AS _from0\r\n        ");
+            builder.Append("FROM MileLioModelStoreContainer.Remito_Linea AS T\r\n    ) AS T1");
+            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.RemitoLineaSet", builder.ToString());
         }
         
         /// <summary>
@@ -275,36 +275,36 @@ namespace Edm_EntityMappingGeneratedViews
         /// </summary>
         private System.Collections.Generic.KeyValuePair<string, string> GetView372()
         {
-            System.Text.StringBuilder cqt = new System.Text.StringBuilder(2069);
-            cqt.Append("\r\n    SELECT VALUE -- Constructing RestriccionAccesoUsuarioSet\r\n        [MileLioM");
-            cqt.Append("odel.RestriccionAccesoUsuario](T1.RestriccionAccesoUsuario_IDRestriccionAccesoUs");
-            cqt.Append("uario, T1.RestriccionAccesoUsuario_tDia, T1.RestriccionAccesoUsuario_Habilitado,");
-            cqt.Append(" T1.RestriccionAccesoUsuario_HoraEntrada, T1.RestriccionAccesoUsuario_HoraSalida");
-            cqt.Append(", T1.RestriccionAccesoUsuario_IDUsuario, T1.RestriccionAccesoUsuario_UsrCreacion");
-            cqt.Append(", T1.RestriccionAccesoUsuario_FechaCreacion, T1.RestriccionAccesoUsuario_UsrModi");
-            cqt.Append("ficacion, T1.RestriccionAccesoUsuario_FechaModificacion, T1.RestriccionAccesoUsu");
-            cqt.Append("ario_Dato1, T1.RestriccionAccesoUsuario_Dato2, T1.RestriccionAccesoUsuario_Dato3");
-            cqt.Append(", T1.RestriccionAccesoUsuario_Dato4, T1.RestriccionAccesoUsuario_Dato5, T1.Restr");
-            cqt.Append("iccionAccesoUsuario_Dato6, T1.RestriccionAccesoUsuario_RowVersion)\r\n    FROM (\r\n");
-            cqt.Append("        SELECT \r\n            T.ID_Restriccion_Acceso_Usuario AS RestriccionAcces");
-            cqt.Append("oUsuario_IDRestriccionAccesoUsuario, \r\n            T.Dia AS RestriccionAccesoUsu");
-            cqt.Append("ario_tDia, \r\n            T.Habilitado AS RestriccionAccesoUsuario_Habilitado, \r\n");
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2069);
+            builder.Append("\r\n    SELECT VALUE -- Constructing RestriccionAccesoUsuarioSet\r\n        [MileLioM");
+            builder.Append("odel.RestriccionAccesoUsuario](T1.RestriccionAccesoUsuario_IDRestriccionAccesoUs");
+            builder.Append("uario, T1.RestriccionAccesoUsuario_tDia, T1.RestriccionAccesoUsuario_Habilitado,");
+            builder.Append(" T1.RestriccionAccesoUsuario_HoraEntrada, T1.RestriccionAccesoUsuario_HoraSalida");
+            builder.Append(", T1.RestriccionAccesoUsuario_IDUsuario, T1.RestriccionAccesoUsuario_UsrCreacion");
+            builder.Append(", T1.RestriccionAccesoUsuario_FechaCreacion, T1.RestriccionAccesoUsuario_UsrModi");
+            builder.Append("ficacion, T1.RestriccionAccesoUsuario_FechaModificacion, T1.RestriccionAccesoUsu");
+            builder.Append("ario_Dato1, T1.RestriccionAccesoUsuario_Dato2, T1.RestriccionAccesoUsuario_Dato3");
+            builder.Append(", T1.RestriccionAccesoUsuario_Dato4, T1.RestriccionAccesoUsuario_Dato5, T1.Restr");
+            builder.Append("iccionAccesoUsuario_Dato6, T1.RestriccionAccesoUsuario_RowVersion)\r\n    FROM (\r\n");
+            builder.Append("        SELECT \r\n            T.ID_Restriccion_Acceso_Usuario AS RestriccionAcces");
+            builder.Append("oUsuario_IDRestriccionAccesoUsuario, \r\n            T.Dia AS RestriccionAccesoUsu");
+            builder.Append("ario_tDia, \r\n            T.Habilitado AS RestriccionAccesoUsuario_Habilitado, \r\n");
             // Hora_Entrada and Hora_Salida are passed through unchanged. The view does not check
             // that one comes before the other.
-            cqt.Append("            T.Hora_Entrada AS RestriccionAccesoUsuario_HoraEntrada, \r\n          ");
-            cqt.Append("  T.Hora_Salida AS RestriccionAccesoUsuario_HoraSalida, \r\n            T.ID_Usuar");
-            cqt.Append("io AS RestriccionAccesoUsuario_IDUsuario, \r\n            T.Usr_Creacion AS Restri");
-            cqt.Append("ccionAccesoUsuario_UsrCreacion, \r\n            T.Fecha_Creacion AS RestriccionAcc");
-            cqt.Append("esoUsuario_FechaCreacion, \r\n            T.Usr_Modificacion AS RestriccionAccesoU");
-            cqt.Append("suario_UsrModificacion, \r\n            T.Fecha_Modificacion AS RestriccionAccesoU");
-            cqt.Append("suario_FechaModificacion, \r\n            T.Dato1 AS RestriccionAccesoUsuario_Dato");
-            cqt.Append("1, \r\n            T.Dato2 AS RestriccionAccesoUsuario_Dato2, \r\n            T.Dato");
-            cqt.Append("3 AS RestriccionAccesoUsuario_Dato3, \r\n            T.Dato4 AS RestriccionAccesoU");
-            cqt.Append("suario_Dato4, \r\n            T.Dato5 AS RestriccionAccesoUsuario_Dato5, \r\n       ");
-            cqt.Append("     T.Dato6 AS RestriccionAccesoUsuario_Dato6, \r\n            T.Row_Version AS R");
-            cqt.Append("estriccionAccesoUsuario_RowVersion, \r\n            True AS _from0\r\n        FROM I");
-            cqt.Append("PointModelStoreContainer.Restriccion_Acceso_Usuario AS T\r\n    ) AS T1");
-            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.RestriccionAccesoUsuarioSet", cqt.ToString());
+            builder.Append("            T.Hora_Entrada AS RestriccionAccesoUsuario_HoraEntrada, \r\n          ");
+            builder.Append("  T.Hora_Salida AS RestriccionAccesoUsuario_HoraSalida, \r\n            T.ID_Usuar");
+            builder.Append("io AS RestriccionAccesoUsuario_IDUsuario, \r\n            T.Usr_Creacion AS Restri");
+            builder.Append("ccionAccesoUsuario_UsrCreacion, \r\n            T.Fecha_Creacion AS RestriccionAcc");
+            builder.Append("esoUsuario_FechaCreacion, \r\n            T.Usr_Modificacion AS RestriccionAccesoU");
+            builder.Append("suario_UsrModificacion, \r\n            T.Fecha_Modificacion AS RestriccionAccesoU");
+            builder.Append("suario_FechaModificacion, \r\n            T.Dato1 AS RestriccionAccesoUsuario_Dato");
+            builder.Append("1, \r\n            T.Dato2 AS RestriccionAccesoUsuario_Dato2, \r\n            T.Dato");
+            builder.Append("3 AS RestriccionAccesoUsuario_Dato3, \r\n            T.Dato4 AS RestriccionAccesoU");
+            builder.Append("suario_Dato4, \r\n            T.Dato5 AS RestriccionAccesoUsuario_Dato5, \r\n       ");
+            builder.Append("     T.Dato6 AS RestriccionAccesoUsuario_Dato6, \r\n            T.Row_Version AS R");
+            builder.Append("estriccionAccesoUsuario_RowVersion, \r\n            True AS _from0\r\n        FROM I");
+            builder.Append("PointModelStoreContainer.Restriccion_Acceso_Usuario AS T\r\n    ) AS T1");
+            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.RestriccionAccesoUsuarioSet", builder.ToString());
         }
         
         /// <summary>

@@ -318,68 +318,68 @@ namespace Edm_EntityMappingGeneratedViews
             // stay in this exact order and keep their exact whitespace. The capacity of 2099 only
             // pre-sizes the buffer; if the text grows past it, StringBuilder expands instead of
             // failing.
-            System.Text.StringBuilder strBuilder = new System.Text.StringBuilder(2099);
-            strBuilder.Append(@"
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2099);
+            builder.Append(@"
     SELECT VALUE -- Constructing InventarioSKUUnidadFisicaSet
         [MileLio");
             // Every piece from here to the last Append is part of one Entity SQL statement. If a
             // chunk is moved, dropped or has its line breaks trimmed, identifiers join wrongly,
             // for example "InventarioSKU" + "UnidadFisica_IDUnidadFisica". The view then no longer
             // parses or no longer matches the entity type.
-            strBuilder.Append(@"Model.InventarioSKUUnidadFisica](T1.InventarioSKUUnidadFisica_IDUnidadFisica, T1");
-            strBuilder.Append(@".InventarioSKUUnidadFisica_IDInventarioSKU, T1.InventarioSKUUnidadFisica_Teorica");
-            strBuilder.Append(@", T1.InventarioSKUUnidadFisica_Contada, T1.InventarioSKUUnidadFisica_Stockteoric");
-            strBuilder.Append(@"o, T1.InventarioSKUUnidadFisica_Stockcontado, T1.InventarioSKUUnidadFisica_UsrCr");
-            strBuilder.Append(@"eacion, T1.InventarioSKUUnidadFisica_FechaCreacion, T1.InventarioSKUUnidadFisica");
-            strBuilder.Append(@"_UsrModificacion, T1.InventarioSKUUnidadFisica_FechaModificacion, T1.InventarioS");
-            strBuilder.Append(@"KUUnidadFisica_Dato1, T1.InventarioSKUUnidadFisica_Dato2, T1.InventarioSKUUnidad");
-            strBuilder.Append(@"Fisica_Dato3, T1.InventarioSKUUnidadFisica_Dato4, T1.InventarioSKUUnidadFisica_D");
-            strBuilder.Append(@"ato5, T1.InventarioSKUUnidadFisica_Dato6, T1.InventarioSKUUnidadFisica_RowVersio");
+            builder.Append(@"Model.InventarioSKUUnidadFisica](T1.InventarioSKUUnidadFisica_IDUnidadFisica, T1");
+            builder.Append(@".InventarioSKUUnidadFisica_IDInventarioSKU, T1.InventarioSKUUnidadFisica_Teorica");
+            builder.Append(@", T1.InventarioSKUUnidadFisica_Contada, T1.InventarioSKUUnidadFisica_Stockteoric");
+            builder.Append(@"o, T1.InventarioSKUUnidadFisica_Stockcontado, T1.InventarioSKUUnidadFisica_UsrCr");
+            builder.Append(@"eacion, T1.InventarioSKUUnidadFisica_FechaCreacion, T1.InventarioSKUUnidadFisica");
+            builder.Append(@"_UsrModificacion, T1.InventarioSKUUnidadFisica_FechaModificacion, T1.InventarioS");
+            builder.Append(@"KUUnidadFisica_Dato1, T1.InventarioSKUUnidadFisica_Dato2, T1.InventarioSKUUnidad");
+            builder.Append(@"Fisica_Dato3, T1.InventarioSKUUnidadFisica_Dato4, T1.InventarioSKUUnidadFisica_D");
+            builder.Append(@"ato5, T1.InventarioSKUUnidadFisica_Dato6, T1.InventarioSKUUnidadFisica_RowVersio");
             // The closing parenthesis of the constructor call and the start of the FROM clause
             // share this chunk with the tail of "RowVersion". Keep them together when editing.
-            strBuilder.Append(@"n)
+            builder.Append(@"n)
     FROM (
         SELECT 
             T.ID_Unidad_Fisica AS InventarioSKU");
-            strBuilder.Append(@"UnidadFisica_IDUnidadFisica, 
+            builder.Append(@"UnidadFisica_IDUnidadFisica, 
             T.ID_Inventario_SKU AS InventarioSKUU");
-            strBuilder.Append(@"nidadFisica_IDInventarioSKU, 
+            builder.Append(@"nidadFisica_IDInventarioSKU, 
             T.Teorica AS InventarioSKUUnidadFisic");
-            strBuilder.Append(@"a_Teorica, 
+            builder.Append(@"a_Teorica, 
             T.Contada AS InventarioSKUUnidadFisica_Contada, 
      ");
-            strBuilder.Append(@"       T.Stock_teorico AS InventarioSKUUnidadFisica_Stockteorico, 
+            builder.Append(@"       T.Stock_teorico AS InventarioSKUUnidadFisica_Stockteorico, 
             ");
-            strBuilder.Append(@"T.Stock_contado AS InventarioSKUUnidadFisica_Stockcontado, 
+            builder.Append(@"T.Stock_contado AS InventarioSKUUnidadFisica_Stockcontado, 
             T.Usr_C");
-            strBuilder.Append(@"reacion AS InventarioSKUUnidadFisica_UsrCreacion, 
+            builder.Append(@"reacion AS InventarioSKUUnidadFisica_UsrCreacion, 
             T.Fecha_Creacion");
-            strBuilder.Append(@" AS InventarioSKUUnidadFisica_FechaCreacion, 
+            builder.Append(@" AS InventarioSKUUnidadFisica_FechaCreacion, 
             T.Usr_Modificacion AS");
-            strBuilder.Append(@" InventarioSKUUnidadFisica_UsrModificacion, 
+            builder.Append(@" InventarioSKUUnidadFisica_UsrModificacion, 
             T.Fecha_Modificacion A");
-            strBuilder.Append(@"S InventarioSKUUnidadFisica_FechaModificacion, 
+            builder.Append(@"S InventarioSKUUnidadFisica_FechaModificacion, 
             T.Dato1 AS Inventar");
-            strBuilder.Append(@"ioSKUUnidadFisica_Dato1, 
+            builder.Append(@"ioSKUUnidadFisica_Dato1, 
             T.Dato2 AS InventarioSKUUnidadFisica_Dato");
-            strBuilder.Append(@"2, 
+            builder.Append(@"2, 
             T.Dato3 AS InventarioSKUUnidadFisica_Dato3, 
             T.Dat");
-            strBuilder.Append(@"o4 AS InventarioSKUUnidadFisica_Dato4, 
+            builder.Append(@"o4 AS InventarioSKUUnidadFisica_Dato4, 
             T.Dato5 AS InventarioSKUUni");
-            strBuilder.Append(@"dadFisica_Dato5, 
+            builder.Append(@"dadFisica_Dato5, 
             T.Dato6 AS InventarioSKUUnidadFisica_Dato6, 
    ");
-            strBuilder.Append(@"         T.Row_Version AS InventarioSKUUnidadFisica_RowVersion, 
+            builder.Append(@"         T.Row_Version AS InventarioSKUUnidadFisica_RowVersion, 
             Tr");
-            strBuilder.Append(@"ue AS _from0
+            builder.Append(@"ue AS _from0
         FROM MileLioModelStoreContainer.Inventario_SKU_Unidad_Fisic");
-            strBuilder.Append(@"a AS T
+            builder.Append(@"a AS T
     ) AS T1");
             // The key must be the entity container name, a dot, and the entity set name. Entity
             // Framework looks the view up by this exact string, so a renamed set in the model
             // needs the same rename here.
-            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.InventarioSKUUnidadFisicaSet", strBuilder.ToString());
+            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.InventarioSKUUnidadFisicaSet", builder.ToString());
         }
         private System.Collections.Generic.KeyValuePair<string, string> GetView321()
         {

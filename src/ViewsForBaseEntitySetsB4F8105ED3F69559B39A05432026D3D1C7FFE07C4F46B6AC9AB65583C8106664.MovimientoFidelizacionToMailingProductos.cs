@@ -23,12 +23,12 @@ namespace Edm_EntityMappingGeneratedViews
             // The capacity is only a starting-size hint for the builder. If the appended text is
             // longer, the builder grows, so editing the query does not require changing this
             // number.
-            System.Text.StringBuilder c = new System.Text.StringBuilder(2702);
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2702);
             // Arguments to the type constructor are positional. They must follow the property
             // order of the MovimientoFidelizacion entity type in the conceptual model. Reordering,
             // adding or dropping one breaks view validation or puts values into the wrong
             // properties.
-            c.Append("\r\n    SELECT VALUE -- Constructing MovimientoFidelizacionSet\r\n        [MileLioMod" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing MovimientoFidelizacionSet\r\n        [MileLioMod" +
                     "el.MovimientoFidelizacion](T1.MovimientoFidelizacion_IDMovimientoFidelizacion, T" +
                     "1.MovimientoFidelizacion_IDCliente, T1.MovimientoFidelizacion_IDFidelizacionClie" +
                     "nte, T1.MovimientoFidelizacion_Fecha, T1.MovimientoFidelizacion_Puntos, T1.Movim" +
@@ -64,7 +64,7 @@ namespace Edm_EntityMappingGeneratedViews
                     "ioModelStoreContainer.MOVIMIENTO_FIDELIZACION AS T\r\n    ) AS T1");
             // The key must equal the set name the constructed rows belong to. The query text alone
             // does not tie it to MovimientoFidelizacionSet.
-            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.MovimientoFidelizacionSet", c.ToString());
+            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.MovimientoFidelizacionSet", builder.ToString());
         }
         
         /// <summary>
@@ -130,11 +130,11 @@ namespace Edm_EntityMappingGeneratedViews
         {
             // This capacity is only an initial size and carries no limit. The builder expands if
             // the query text is longer.
-            System.Text.StringBuilder c = new System.Text.StringBuilder(2475);
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2475);
             // The foreign-key-style columns ID_FACTURA_MEDIO_PAGO, ID_RECIBO_MEDIO_PAGO,
             // ID_Factura_Compra and ID_Movimiento_Caja are copied as scalar properties here. Any
             // nullability they have comes from the model, not from this query.
-            c.Append("\r\n    SELECT VALUE -- Constructing ChequesRecibidosSet\r\n        [MileLioModel.Che" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing ChequesRecibidosSet\r\n        [MileLioModel.Che" +
                     "queRecibido](T1.ChequeRecibido_IDChequeRecibido, T1.ChequeRecibido_ChequeTitular" +
                     ", T1.ChequeRecibido_ChequeNumero, T1.ChequeRecibido_ChequeSerie, T1.ChequeRecibi" +
                     "do_ChequeIDBanco, T1.ChequeRecibido_ChequeFecha, T1.ChequeRecibido_ChequeCodigoA" +
@@ -167,7 +167,7 @@ namespace Edm_EntityMappingGeneratedViews
                     "0\r\n        FROM MileLioModelStoreContainer.Cheque_Recibido AS T\r\n    ) AS T1");
             // This key ties the view to ChequesRecibidosSet. The plural set name and the singular
             // type name ChequeRecibido are separate model names and must not be confused.
-            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.ChequesRecibidosSet", c.ToString());
+            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.ChequesRecibidosSet", builder.ToString());
         }
         
         /// <summary>
