@@ -16,7 +16,9 @@ namespace Edm_EntityMappingGeneratedViews
             // as Type_Property, and the outer constructor takes them positionally. Adding a column
             // to the table means adding it both to the alias list and to the constructor at the
             // property's position.
-            string result = @"
+            // The constant True AS _from0 column in each inner query is never read by the outer
+            // constructor. It comes from the single-table mapping shape and is kept as it is.
+            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.TipoMovimientoCajaSet", @"
     SELECT VALUE -- Constructing TipoMovimientoCajaSet
         [MileLioModel.TipoMovimientoCaja](T1.TipoMovimientoCaja_IDTipoMovimientoCaja, T1.TipoMovimientoCaja_Codigo, T1.TipoMovimientoCaja_Nombre, T1.TipoMovimientoCaja_InternoSistema, T1.TipoMovimientoCaja_RequiereDescripcion, T1.TipoMovimientoCaja_tSigno, T1.TipoMovimientoCaja_IDUsuarioAutoriza, T1.TipoMovimientoCaja_IDRolAutoriza, T1.TipoMovimientoCaja_UsrCreacion, T1.TipoMovimientoCaja_FechaCreacion, T1.TipoMovimientoCaja_UsrModificacion, T1.TipoMovimientoCaja_FechaModificacion, T1.TipoMovimientoCaja_Dato1, T1.TipoMovimientoCaja_Dato2, T1.TipoMovimientoCaja_Dato3, T1.TipoMovimientoCaja_Dato4, T1.TipoMovimientoCaja_Dato5, T1.TipoMovimientoCaja_Dato6, T1.TipoMovimientoCaja_RowVersion, T1.TipoMovimientoCaja_Borrado, T1.TipoMovimientoCaja_HabilitadoMovimientoManual, T1.TipoMovimientoCaja_EsDeposito, T1.TipoMovimientoCaja_RequiereAutorizacion)
     FROM (
@@ -46,10 +48,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Requiere_Autorizacion AS TipoMovimientoCaja_RequiereAutorizacion, 
             True AS _from0
         FROM MileLioModelStoreContainer.Tipo_Movimiento_Caja AS T
-    ) AS T1";
-            // The constant True AS _from0 column in each inner query is never read by the outer
-            // constructor. It comes from the single-table mapping shape and is kept as it is.
-            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.TipoMovimientoCajaSet", @result);
+    ) AS T1");
         }
 
         /// <summary>
@@ -62,7 +61,7 @@ namespace Edm_EntityMappingGeneratedViews
             // As in the cash movement view, tSigno reads the column Signo. The column order here
             // differs from TipoMovimientoCaja because each constructor follows its own type's
             // property order.
-            string result = @"
+            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.TipoMovimientoStockSet", @"
     SELECT VALUE -- Constructing TipoMovimientoStockSet
         [MileLioModel.TipoMovimientoStock](T1.TipoMovimientoStock_IDTipoMovimientoStock, T1.TipoMovimientoStock_Codigo, T1.TipoMovimientoStock_Nombre, T1.TipoMovimientoStock_tSigno, T1.TipoMovimientoStock_InternoSistema, T1.TipoMovimientoStock_RequiereDocumento, T1.TipoMovimientoStock_UsrCreacion, T1.TipoMovimientoStock_FechaCreacion, T1.TipoMovimientoStock_UsrModificacion, T1.TipoMovimientoStock_FechaModificacion, T1.TipoMovimientoStock_Dato1, T1.TipoMovimientoStock_Dato2, T1.TipoMovimientoStock_Dato3, T1.TipoMovimientoStock_Dato4, T1.TipoMovimientoStock_Dato5, T1.TipoMovimientoStock_Dato6, T1.TipoMovimientoStock_RowVersion, T1.TipoMovimientoStock_Borrado)
     FROM (
@@ -87,8 +86,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Borrado AS TipoMovimientoStock_Borrado, 
             True AS _from0
         FROM MileLioModelStoreContainer.Tipo_Movimiento_Stock AS T
-    ) AS T1";
-            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.TipoMovimientoStockSet", @result);
+    ) AS T1");
         }
 
         private System.Collections.Generic.KeyValuePair<string, string> GetView404()
@@ -96,7 +94,7 @@ namespace Edm_EntityMappingGeneratedViews
             // Codigo is read after Nombre here, the reverse of most other type tables. That
             // matches the property order of TipoProducto, and the positional constructor depends
             // on that order.
-            string result = @"
+            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.TipoProductoSet", @"
     SELECT VALUE -- Constructing TipoProductoSet
         [MileLioModel.TipoProducto](T1.TipoProducto_IDTipoProducto, T1.TipoProducto_Nombre, T1.TipoProducto_Codigo, T1.TipoProducto_UsrCreacion, T1.TipoProducto_FechaCreacion, T1.TipoProducto_UsrModificacion, T1.TipoProducto_FechaModificacion, T1.TipoProducto_Dato1, T1.TipoProducto_Dato2, T1.TipoProducto_Dato3, T1.TipoProducto_Dato4, T1.TipoProducto_Dato5, T1.TipoProducto_Dato6, T1.TipoProducto_RowVersion, T1.TipoProducto_Borrado)
     FROM (
@@ -118,15 +116,14 @@ namespace Edm_EntityMappingGeneratedViews
             T.Borrado AS TipoProducto_Borrado, 
             True AS _from0
         FROM MileLioModelStoreContainer.Tipo_Producto AS T
-    ) AS T1";
-            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.TipoProductoSet", @result);
+    ) AS T1");
         }
 
         private System.Collections.Generic.KeyValuePair<string, string> GetView405()
         {
             // Every column of Transporte is read as is. No relationship clause is emitted for
             // ID_Proveedor, so it stays a plain scalar property in this view.
-            string result = @"
+            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.TransporteSet", @"
     SELECT VALUE -- Constructing TransporteSet
         [MileLioModel.Transporte](T1.Transporte_IDTransporte, T1.Transporte_Capacidad, T1.Transporte_Conductor, T1.Transporte_Matricula, T1.Transporte_Tipo, T1.Transporte_IDProveedor, T1.Transporte_ImporteMaxAutorizado, T1.Transporte_UsrCreacion, T1.Transporte_FechaCreacion, T1.Transporte_UsrModificacion, T1.Transporte_FechaModificacion, T1.Transporte_Dato1, T1.Transporte_Dato2, T1.Transporte_Dato3, T1.Transporte_Dato4, T1.Transporte_Dato5, T1.Transporte_Dato6, T1.Transporte_RowVersion, T1.Transporte_Borrado)
     FROM (
@@ -152,8 +149,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Borrado AS Transporte_Borrado, 
             True AS _from0
         FROM MileLioModelStoreContainer.Transporte AS T
-    ) AS T1";
-            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.TransporteSet", @result);
+    ) AS T1");
         }
 
         private System.Collections.Generic.KeyValuePair<string, string> GetView406()
@@ -161,7 +157,7 @@ namespace Edm_EntityMappingGeneratedViews
             // Unlike the other type tables, this view maps no Borrado column, and CantDecimales
             // comes last in the constructor. Argument order must keep matching the property order
             // of MileLioModel.Unidad.
-            string result = @"
+            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.UnidadSet", @"
     SELECT VALUE -- Constructing UnidadSet
         [MileLioModel.Unidad](T1.Unidad_IDUnidad, T1.Unidad_Codigo, T1.Unidad_Nombre, T1.Unidad_UsrCreacion, T1.Unidad_FechaCreacion, T1.Unidad_UsrModificacion, T1.Unidad_FechaModificacion, T1.Unidad_Dato1, T1.Unidad_Dato2, T1.Unidad_Dato3, T1.Unidad_Dato4, T1.Unidad_Dato5, T1.Unidad_Dato6, T1.Unidad_RowVersion, T1.Unidad_CantDecimales)
     FROM (
@@ -183,15 +179,14 @@ namespace Edm_EntityMappingGeneratedViews
             T.Cant_Decimales AS Unidad_CantDecimales, 
             True AS _from0
         FROM MileLioModelStoreContainer.Unidad AS T
-    ) AS T1";
-            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.UnidadSet", @result);
+    ) AS T1");
         }
 
         private System.Collections.Generic.KeyValuePair<string, string> GetView407()
         {
             // ID_SKU_Empresa, ID_Proveedor, ID_Deposito_Ubicacion and ID_Lote are mapped only as
             // scalar values. These views build no association ends for them.
-            string result = @"
+            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.UnidadFisicaSet", @"
     SELECT VALUE -- Constructing UnidadFisicaSet
         [MileLioModel.UnidadFisica](T1.UnidadFisica_IDUnidadFisica, T1.UnidadFisica_NumeroSerie, T1.UnidadFisica_RFID, T1.UnidadFisica_StockRestante, T1.UnidadFisica_StockInicial, T1.UnidadFisica_IDSKUEmpresa, T1.UnidadFisica_IDProveedor, T1.UnidadFisica_IDDepositoUbicacion, T1.UnidadFisica_IDLote, T1.UnidadFisica_UsrCreacion, T1.UnidadFisica_FechaCreacion, T1.UnidadFisica_UsrModificacion, T1.UnidadFisica_FechaModificacion, T1.UnidadFisica_Dato1, T1.UnidadFisica_Dato2, T1.UnidadFisica_Dato3, T1.UnidadFisica_Dato4, T1.UnidadFisica_Dato5, T1.UnidadFisica_Dato6, T1.UnidadFisica_RowVersion, T1.UnidadFisica_Borrado)
     FROM (
@@ -219,8 +214,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Borrado AS UnidadFisica_Borrado, 
             True AS _from0
         FROM MileLioModelStoreContainer.Unidad_Fisica AS T
-    ) AS T1";
-            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.UnidadFisicaSet", @result);
+    ) AS T1");
         }
 
         private System.Collections.Generic.KeyValuePair<string, string> GetView408()
@@ -228,7 +222,7 @@ namespace Edm_EntityMappingGeneratedViews
             // The property CodigoProducoAutomatico is spelled as in the model and reads the column
             // Cod_Prod_Automatico. ID_Unidad_Gestion_Padre lets one row point to another row in
             // the same table. No Borrado column is mapped for this set.
-            string result = @"
+            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.UnidadGestionSet", @"
     SELECT VALUE -- Constructing UnidadGestionSet
         [MileLioModel.UnidadGestion](T1.UnidadGestion_IDUnidadGestion, T1.UnidadGestion_Nivel, T1.UnidadGestion_Nombre, T1.UnidadGestion_Codigo, T1.UnidadGestion_Descripcion, T1.UnidadGestion_UsaTalles, T1.UnidadGestion_EsAbstracta, T1.UnidadGestion_LargoMaxCodProd, T1.UnidadGestion_LargoMaxTalle, T1.UnidadGestion_LargoMaxCalidad, T1.UnidadGestion_LargoMaxCodTemporada, T1.UnidadGestion_IDUnidadGestionPadre, T1.UnidadGestion_IDUnidadMedidaDefault, T1.UnidadGestion_IDTipoProductoDefault, T1.UnidadGestion_UsrCreacion, T1.UnidadGestion_FechaCreacion, T1.UnidadGestion_UsrModificacion, T1.UnidadGestion_FechaModificacion, T1.UnidadGestion_Dato1, T1.UnidadGestion_Dato2, T1.UnidadGestion_Dato3, T1.UnidadGestion_Dato4, T1.UnidadGestion_Dato5, T1.UnidadGestion_Dato6, T1.UnidadGestion_RowVersion, T1.UnidadGestion_CodigoProducoAutomatico, T1.UnidadGestion_IDImpuestoDefault)
     FROM (
@@ -262,8 +256,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.ID_Impuesto_Default AS UnidadGestion_IDImpuestoDefault, 
             True AS _from0
         FROM MileLioModelStoreContainer.Unidad_Gestion AS T
-    ) AS T1";
-            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.UnidadGestionSet", @result);
+    ) AS T1");
         }
 
         private System.Collections.Generic.KeyValuePair<string, string> GetView409()
@@ -274,7 +267,9 @@ namespace Edm_EntityMappingGeneratedViews
             // is typed as MileLioModel.Empleado, so Empleado entities are looked up in the Cliente
             // entity set. If the entity set, the type or the association name changes in the
             // model, this text has to change with it.
-            string result = @"
+            // The key has to be the container-qualified entity set name. The view for UsuarioSet
+            // is looked up by this string, so a mismatch leaves the set without a usable view.
+            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.UsuarioSet", @"
     SELECT VALUE -- Constructing UsuarioSet
         [MileLioModel.Usuario](T1.Usuario_IDUsuario, T1.Usuario_NombreUsuario, T1.Usuario_Password, T1.Usuario_IDFoto, T1.Usuario_TopeDescuentoLineaFactura, T1.Usuario_TopeDescuentoTotalFactura, T1.Usuario_UsrCreacion, T1.Usuario_FechaCreacion, T1.Usuario_UsrModificacion, T1.Usuario_FechaModificacion, T1.Usuario_Dato1, T1.Usuario_Dato2, T1.Usuario_Dato3, T1.Usuario_Dato4, T1.Usuario_Dato5, T1.Usuario_Dato6, T1.Usuario_RowVersion, T1.Usuario_Borrado, T1.Usuario_CodigoBarras) WITH 
         RELATIONSHIP(CREATEREF(MileLioEntities.ClienteSet, ROW(T1.[Usuario_Empledado_FK.Empleado.IDCliente]),[MileLioModel.Empleado]),[MileLioModel.Usuario_Empledado_FK],Usuario,Empleado) 
@@ -302,10 +297,7 @@ namespace Edm_EntityMappingGeneratedViews
             True AS _from0, 
             T.ID_Cliente AS [Usuario_Empledado_FK.Empleado.IDCliente]
         FROM MileLioModelStoreContainer.Usuario AS T
-    ) AS T1";
-            // The key has to be the container-qualified entity set name. The view for UsuarioSet
-            // is looked up by this string, so a mismatch leaves the set without a usable view.
-            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.UsuarioSet", @result);
+    ) AS T1");
         }
 
         private System.Collections.Generic.KeyValuePair<string, string> GetView410()
@@ -314,7 +306,7 @@ namespace Edm_EntityMappingGeneratedViews
             // column ID_Usuario_Minutiae comes last in the constructor, after NroDedo, because the
             // arguments follow the order of the properties in the UsuarioMinutiae type and not the
             // order of the table's columns.
-            string result = @"
+            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.UsuarioMinutiaeSet", @"
     SELECT VALUE -- Constructing UsuarioMinutiaeSet
         [MileLioModel.UsuarioMinutiae](T1.UsuarioMinutiae_IDUsuario, T1.UsuarioMinutiae_Valor, T1.UsuarioMinutiae_Version, T1.UsuarioMinutiae_UsrCreacion, T1.UsuarioMinutiae_FechaCreacion, T1.UsuarioMinutiae_UsrModificacion, T1.UsuarioMinutiae_FechaModificacion, T1.UsuarioMinutiae_RowVersion, T1.UsuarioMinutiae_NroDedo, T1.UsuarioMinutiae_IDUsuarioMinutiae)
     FROM (
@@ -331,8 +323,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.ID_Usuario_Minutiae AS UsuarioMinutiae_IDUsuarioMinutiae, 
             True AS _from0
         FROM MileLioModelStoreContainer.Usuario_Minutiae AS T
-    ) AS T1";
-            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.UsuarioMinutiaeSet", @result);
+    ) AS T1");
         }
 
         private System.Collections.Generic.KeyValuePair<string, string> GetView411()
@@ -340,7 +331,7 @@ namespace Edm_EntityMappingGeneratedViews
             // The property IDCategoria reads the column ID_Categoria_Producto, and IDValorPadre
             // reads ID_Valor_Categoria_Padre, so the property names do not follow the column names
             // one to one.
-            string result = @"
+            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.ValorCategoriaSet", @"
     SELECT VALUE -- Constructing ValorCategoriaSet
         [MileLioModel.ValorCategoria](T1.ValorCategoria_IDValorCategoria, T1.ValorCategoria_Codigo, T1.ValorCategoria_ColorRGB, T1.ValorCategoria_Valor, T1.ValorCategoria_IDCategoria, T1.ValorCategoria_IDValorPadre, T1.ValorCategoria_UsrCreacion, T1.ValorCategoria_FechaCreacion, T1.ValorCategoria_UsrModificacion, T1.ValorCategoria_FechaModificacion, T1.ValorCategoria_Dato1, T1.ValorCategoria_Dato2, T1.ValorCategoria_Dato3, T1.ValorCategoria_Dato4, T1.ValorCategoria_Dato5, T1.ValorCategoria_Dato6, T1.ValorCategoria_RowVersion, T1.ValorCategoria_Borrado)
     FROM (
@@ -365,8 +356,7 @@ namespace Edm_EntityMappingGeneratedViews
             T.Borrado AS ValorCategoria_Borrado, 
             True AS _from0
         FROM MileLioModelStoreContainer.Valor_Categoria AS T
-    ) AS T1";
-            return new System.Collections.Generic.KeyValuePair<string, string>(@"MileLioEntities.ValorCategoriaSet", @result);
+    ) AS T1");
         }
     }
 }
