@@ -2,7 +2,7 @@ namespace Edm_EntityMappingGeneratedViews
 {
 	using System.Data.Mapping;
 
-	#region Contexts
+	#region EntityViewContainer
 	
 	/// <summary>
 	/// No Metadata Documentation available.

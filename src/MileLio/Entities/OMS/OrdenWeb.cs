@@ -32,7 +32,7 @@ namespace MileLio.Entities.OMS
         /// </summary>
         private bool Billed { get; set; }
         /// <summary>
-        /// Set only by the constructor and never read by the members shown.
+        /// Set only by the constructor and never read by this class.
         /// </summary>
         private long TrackingNumber { get; set; }
         public string Observation { get; set; }
